@@ -7,28 +7,14 @@ using Eclr.Pcos;
 
 namespace ProConOS_eCLR
 {
-  public struct ApplicationName
-  {
-    public static IecString80 ProjectName;
-    public static IecString80 ConfigurationName;
-    public static IecString80 ResourceName;
-
-    /// <summary>
-    /// The static constructor sets each name's maximumLength to 80 before any use, so every later
-    /// write is bounded to the IecString80 capacity.
-    /// </summary>
-    static ApplicationName()
-    {
-      ApplicationName.ProjectName.s.maximumLength = 80;
-      ApplicationName.ConfigurationName.s.maximumLength = 80;
-      ApplicationName.ResourceName.s.maximumLength = 80;
-    }
-  }
-
   public class __StringConstants
   {
     public static __StringConstantLayout scl;
 
+  }
+
+  public struct __StringConstantLayout
+  {
   }
 
   [RESOURCE]
