@@ -359,6 +359,10 @@ namespace ProConOS_eCLR
     /// </summary>
     public const int LB = 1;
     public const int UB = 8;
+
+    public void rctor()
+    {
+    }
   }
 
   /// <summary>
@@ -372,6 +376,10 @@ namespace ProConOS_eCLR
     public ANL_UDT_AI_8_IN_V_1 Anchor;
     public const int LB = 1;
     public const int UB = 8;
+
+    public void rctor()
+    {
+    }
   }
 
 }

@@ -19,6 +19,12 @@ namespace ProConOS_eCLR
 		public  void rctor() {}
 	}
 
+	[StructLayout(LayoutKind.Explicit, Size=256)]
+	public struct PND_IO_256
+	{
+		public  void ctor() {}
+	}
+
 	public struct ApplicationName: IDcgNonGeneric
 	{
 		public static IecString80 ProjectName;		// Project name

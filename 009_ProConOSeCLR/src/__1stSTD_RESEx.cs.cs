@@ -12,4 +12,8 @@ namespace ProConOS_eCLR
         /// </summary>
         public unsafe static byte* StringConstStart;
     }
+
+    public struct __CSS
+    {
+    }
 }
