@@ -2,6 +2,8 @@ namespace ProConOS_eCLR {
     [System.Iec61131Lib.TASK]
     public partial class __majak {
         public static Eclr.Pcos.Task @__EclrObj;
+        public SequenceController initi_1 = new SequenceController();
+        public FlagToggleProgram Instance_Blik = new FlagToggleProgram();
          public void __Init() {
            initi_1.__Init();
            Instance_Blik.__Init();

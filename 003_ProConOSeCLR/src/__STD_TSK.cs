@@ -17,6 +17,8 @@ public class __STD_TSK
 
 public static __CSS __css;
 
+	public SequenceLogic Main = new SequenceLogic();
+
 	public void __Init()
 	{
 		// Variable initialization

@@ -8,6 +8,7 @@ namespace ProConOS_eCLR
    public class __Run_100
    {
        public static Eclr.Pcos.Task __EclrObj ;
+       public static RunLatchLogic Instance_Au_ma = new RunLatchLogic();
        public void __Init() {
            Instance_Au_ma.__Init();
        }

@@ -10,6 +10,7 @@ namespace ProConOS_eCLR
     public class __default
     {
         public static Eclr.Pcos.Task __EclrObj;
+        public SequenceLogic Main = new SequenceLogic();
         public void __Init()
         {
             Main.__Init();

@@ -35,6 +35,16 @@ namespace ProConOS_eCLR
 		public static bool S2;  /* SW2 Input T04 PLC S00 DIO 9002 */
 		[AT (LocationPrefix.Input, "BOOL",1,0)]
 		public static bool S3;  /* SW3 Input T08 PLC S01 DIO 9004 */
+		/* Program inputs, no address known */
+		public static bool c_i;
+		public static bool m;
+		public static bool p;
+		public static bool a_m;
+		public static bool e_1;
+		public static bool e_2;
+		public static bool j_0;
+		public static bool k_1;
+		public static bool v;
 		/* Outputs */
 		[AT (LocationPrefix.Output, "BOOL",2,0)]
 		public static bool P1;  /* PL1 Output T16 PLC S02 DIO 10001 */
@@ -50,6 +60,17 @@ namespace ProConOS_eCLR
 		/* H = Servicemode led*/
 		[AT (LocationPrefix.Output, "BOOL",3,4)]
 		public static bool H;
+		/* Program outputs, no address known */
+		public static bool FM;
+		public static bool run;
+		public static bool E_min;
+		public static bool E_plus;
+		public static bool J_min;
+		public static bool J_plus;
+		public static bool K_plus;
+		public static bool V_plus;
+		/* Flag */
+		public static bool dp4;
 		
 		/* #######################################################################
 				Predefined globale status bits
