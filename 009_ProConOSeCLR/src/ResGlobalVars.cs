@@ -385,12 +385,12 @@ namespace ProConOS_eCLR
 			// 5000.
 			PLC_TASK_1 = (Task_Info_eCLR *)(__DataAreas.M1_00001388_00000080);
 			PLC_TASK_2 = (Task_Info_eCLR *)(__DataAreas.M1_00001408_00000080);
-			PLC_TASK_3 = (Task_Info_eCLR *)(__DataAreas.M1_00001408_00000080);
-			PLC_TASK_4 = (Task_Info_eCLR *)(__DataAreas.M1_00001408_00000080);
-			PLC_TASK_5 = (Task_Info_eCLR *)(__DataAreas.M1_00001408_00000080);
-			PLC_TASK_6 = (Task_Info_eCLR *)(__DataAreas.M1_00001408_00000080);
-			PLC_TASK_7 = (Task_Info_eCLR *)(__DataAreas.M1_00001408_00000080);
-			PLC_TASK_8 = (Task_Info_eCLR *)(__DataAreas.M1_00001408_00000080);
+			PLC_TASK_3 = (Task_Info_eCLR *)(__DataAreas.M1_00001488_00000080);
+			PLC_TASK_4 = (Task_Info_eCLR *)(__DataAreas.M1_00001508_00000080);
+			PLC_TASK_5 = (Task_Info_eCLR *)(__DataAreas.M1_00001588_00000080);
+			PLC_TASK_6 = (Task_Info_eCLR *)(__DataAreas.M1_00001608_00000080);
+			PLC_TASK_7 = (Task_Info_eCLR *)(__DataAreas.M1_00001688_00000080);
+			PLC_TASK_8 = (Task_Info_eCLR *)(__DataAreas.M1_00001708_00000080);
 			// The 0xea60 = 60000 area is 0x200 = 512 bytes long, so every offset into it must stay
 			// below 512. LICENSE at +112 is address 60112.
 			LICENSE = (uint *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 112);

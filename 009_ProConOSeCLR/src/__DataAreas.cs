@@ -12,6 +12,12 @@ namespace ProConOS_eCLR
 		public static byte* M1_000007d0_00000040 = Area(0x40);
 		public static byte* M1_00001388_00000080 = Area(0x80);
 		public static byte* M1_00001408_00000080 = Area(0x80);
+		public static byte* M1_00001488_00000080 = Area(0x80);
+		public static byte* M1_00001508_00000080 = Area(0x80);
+		public static byte* M1_00001588_00000080 = Area(0x80);
+		public static byte* M1_00001608_00000080 = Area(0x80);
+		public static byte* M1_00001688_00000080 = Area(0x80);
+		public static byte* M1_00001708_00000080 = Area(0x80);
 		public static byte* M1_0000ea60_00000200 = Area(0x200);
 		public static byte* M3_0000ee48_00000200 = Area(0x200);
 
