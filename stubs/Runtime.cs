@@ -22,6 +22,7 @@ namespace ProConOS
 		public static long Clock;
 
 		private static readonly List<object> tasks = new List<object>();
+		private static Type globals;
 
 		/// <summary>
 		/// Cold start: the resource's I/Os, the globals, then one instance of each task, handed to
@@ -31,7 +32,7 @@ namespace ProConOS
 		{
 			Type[] types = application.GetTypes();
 			Type resource = types.Single(t => t.IsDefined(typeof(RESOURCEAttribute), false));
-			Type globals = types.Single(t => t.IsDefined(typeof(ResGlobalVarsAttribute), false));
+			globals = types.Single(t => t.IsDefined(typeof(ResGlobalVarsAttribute), false));
 			Call(resource, null, "__PreInitializeIOs");
 			Call(globals, null, "ctor", "rctor", "__Init", "__RInit");
 			tasks.Clear();
@@ -76,9 +77,7 @@ namespace ProConOS
 				Console.Error.WriteLine("usage: ProConOS.exe APPLICATION.dll");
 				return 2;
 			}
-			Assembly application = Assembly.LoadFrom(args[0]);
-			Start(application);
-			Type globals = application.GetTypes().Single(t => t.IsDefined(typeof(ResGlobalVarsAttribute), false));
+			Start(Assembly.LoadFrom(args[0]));
 			FieldInfo[] bools = globals.GetFields(BindingFlags.Static | BindingFlags.Public).Where(f => f.FieldType == typeof(bool)).ToArray();
 			string line;
 			for (int cycle = 1; (line = Console.ReadLine()) != null; cycle++)
