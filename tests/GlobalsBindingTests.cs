@@ -3,6 +3,7 @@ using System.Iec61131Lib;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
+using System.Runtime.InteropServices;
 using ProConOS;
 using Xunit;
 
@@ -21,12 +22,19 @@ namespace ProConOS_eCLR.Tests
 				Length = Convert.ToInt64(f.Name.Substring(12, 8), 16),
 				Start = Load(f)
 			}).ToList();
-			foreach (FieldInfo field in typeof(ResGlobalVars).GetFields(BindingFlags.Static | BindingFlags.Public).Where(f => f.FieldType.IsPointer))
+			var pointers = typeof(ResGlobalVars).GetFields(BindingFlags.Static | BindingFlags.Public).Where(f => f.FieldType.IsPointer).ToList();
+			foreach (FieldInfo field in pointers)
 			{
 				int address = (int)field.GetCustomAttributesData().Single(a => a.AttributeType == typeof(ATAttribute)).ConstructorArguments[2].Value;
 				var area = areas.SingleOrDefault(a => a.Base <= address && address < a.Base + a.Length);
 				Assert.True(area != null, field.Name + ": no data area holds " + address);
 				Assert.Equal(field.Name + " at " + (address - area.Base), field.Name + " at " + (Load(field) - area.Start));
+			}
+			// No two globals share a byte.
+			var spans = pointers.OrderBy(Load).ToList();
+			for (int i = 1; i < spans.Count; i++)
+			{
+				Assert.True(Load(spans[i - 1]) + Marshal.SizeOf(spans[i - 1].FieldType.GetElementType()) <= Load(spans[i]), spans[i - 1].Name + " overlaps " + spans[i].Name);
 			}
 		}
 

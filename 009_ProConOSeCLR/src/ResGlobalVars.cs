@@ -142,7 +142,7 @@ namespace ProConOS_eCLR
 		[AT (LocationPrefix.MW,"INT",2012),ReadOnly]
 		public static unsafe short * PLC_TASK_AVAILABLE;
 		/* number of system tasks available (set by resource) */
-		[AT (LocationPrefix.MW,"INT",2016),ReadOnly]
+		[AT (LocationPrefix.MW,"INT",2014),ReadOnly]
 		public static unsafe short * PLC_SYSTASK_AVAILABLE;
 		/* maximum allowed errors.When the error counter exceeds this value 
 		 * the PLC stops with "HALT" error code */
@@ -374,7 +374,7 @@ namespace ProConOS_eCLR
 			// PLC_TASK_DEFINED therefore starts at byte 4.
 			PLC_SYS_TICK_CNT = (int *)(__DataAreas.M1_00000000_00000010);
 			PLC_TASK_AVAILABLE = (short *)(((byte *)__DataAreas.M1_000007d0_00000040) + 12);
-			PLC_SYSTASK_AVAILABLE = (short *)(((byte *)__DataAreas.M1_000007d0_00000040) + 16);
+			PLC_SYSTASK_AVAILABLE = (short *)(((byte *)__DataAreas.M1_000007d0_00000040) + 14);
 			// PLC_MAX_ERRORS at 2004 and PLC_ERRORS at 2008 are each four bytes wide. The 2000
 			// area's 4-byte slots must not be repacked as 2-byte values.
 			PLC_MAX_ERRORS = (int *)(((byte *)__DataAreas.M1_000007d0_00000040) + 4);
