@@ -265,7 +265,7 @@ namespace ProConOS_eCLR
     {
       this.TIMER_A_BOTTLE_PRESSURE = 5000;
       // This is 10, far shorter than the other timers around it.
-      this.TIMER_A_OFO = (uint) 10L;
+      this.TIMER_A_OFO = 10;
       this.TIMER_A_BOTTLE_FILLING = 30000;
       this.HMI_TIME_FILL_UP = 1000;
       this.tDrainTime = 5000;
@@ -277,7 +277,7 @@ namespace ProConOS_eCLR
       this.BOTTLE4_mL = 315;
       // This must stay between 1 and iAmountOfBottlesForThisMachine so it names one of BOTTLE1_mL
       // to BOTTLE6_mL.
-      this.iSelectedBaselineBottle = (short) 3;
+      this.iSelectedBaselineBottle = 3;
       // This pressure setting is ordered with the venting and difference values below; the three
       // 0.1 differences are small margins measured against it.
       this.rRegulationVent = 30.01f;
@@ -290,49 +290,49 @@ namespace ProConOS_eCLR
       this.tInfeedBottleCollectionTimer = 10000;
       // Six matches the six BOTTLEn_mL fields; raising this without adding volume fields leaves
       // bottles with no volume.
-      this.iAmountOfBottlesForThisMachine = (short) 6;
+      this.iAmountOfBottlesForThisMachine = 6;
       this.INM_STEG_1_TIME = 1000;
       this.INM_STEG_2_TIME = 1000;
-      this.INM_STEG_3_TIME = (uint) 10L;
-      this.INM_STEG_4_TIME = (uint) 500L;
-      this.INM_STEG_5_TIME = (uint) 1000L;
-      this.INM_STEG_6_TIME = (uint) 1000L;
-      this.INM_STEG_7_TIME = (uint) 1000L;
-      this.INM_STEG_8_TIME = (uint) 1000L;
-      this.INM_STEG_9_TIME = (uint) 1000L;
-      this.INM_STEG_10_TIME = (uint) 1000L;
-      this.FYLL_STEG_1_TIME = (uint) 1000L;
-      this.FYLL_STEG_2_TIME = (uint) 400L;
-      this.FYLL_STEG_3_TIME = (uint) 1000L;
-      this.FYLL_STEG_4_TIME = (uint) 1000L;
-      this.FYLL_STEG_5_TIME = (uint) 1000L;
+      this.INM_STEG_3_TIME = 10;
+      this.INM_STEG_4_TIME = 500;
+      this.INM_STEG_5_TIME = 1000;
+      this.INM_STEG_6_TIME = 1000;
+      this.INM_STEG_7_TIME = 1000;
+      this.INM_STEG_8_TIME = 1000;
+      this.INM_STEG_9_TIME = 1000;
+      this.INM_STEG_10_TIME = 1000;
+      this.FYLL_STEG_1_TIME = 1000;
+      this.FYLL_STEG_2_TIME = 400;
+      this.FYLL_STEG_3_TIME = 1000;
+      this.FYLL_STEG_4_TIME = 1000;
+      this.FYLL_STEG_5_TIME = 1000;
       // The filling step gets 30000, the same as TIMER_A_BOTTLE_FILLING, so the step is no longer
       // than the filling timer.
-      this.FYLL_STEG_6_TIME = (uint) 30000L;
-      this.FYLL_STEG_7_TIME = (uint) 4000L;
-      this.FYLL_STEG_8_TIME = (uint) 100L;
-      this.FYLL_STEG_9_TIME = (uint) 1000L;
-      this.FYLL_STEG_10_TIME = (uint) 1000L;
-      this.KAP_STEG_1_TIME = (uint) 100L;
-      this.KAP_STEG_2_TIME = (uint) 500L;
-      this.KAP_STEG_3_TIME = (uint) 5000L;
-      this.KAP_STEG_4_TIME = (uint) 5000L;
-      this.KAP_STEG_5_TIME = (uint) 1000L;
-      this.KAP_STEG_7_TIME = (uint) 1000L;
-      this.KAP_STEG_8_TIME = (uint) 1000L;
-      this.KAP_STEG_9_TIME = (uint) 1000L;
-      this.KAP_STEG_10_TIME = (uint) 1000L;
-      this.HMI_WAIT_FOR_CAP = (uint) 1000L;
+      this.FYLL_STEG_6_TIME = 30000;
+      this.FYLL_STEG_7_TIME = 4000;
+      this.FYLL_STEG_8_TIME = 100;
+      this.FYLL_STEG_9_TIME = 1000;
+      this.FYLL_STEG_10_TIME = 1000;
+      this.KAP_STEG_1_TIME = 100;
+      this.KAP_STEG_2_TIME = 500;
+      this.KAP_STEG_3_TIME = 5000;
+      this.KAP_STEG_4_TIME = 5000;
+      this.KAP_STEG_5_TIME = 1000;
+      this.KAP_STEG_7_TIME = 1000;
+      this.KAP_STEG_8_TIME = 1000;
+      this.KAP_STEG_9_TIME = 1000;
+      this.KAP_STEG_10_TIME = 1000;
+      this.HMI_WAIT_FOR_CAP = 1000;
       this.UTM_STEG_1_TIME = 2000;
-      this.UTM_STEG_2_TIME = (uint) 1000L;
-      this.UTM_STEG_3_TIME = (uint) 1000L;
-      this.UTM_STEG_4_TIME = (uint) 1000L;
-      this.UTM_STEG_5_TIME = (uint) 1000L;
-      this.UTM_STEG_6_TIME = (uint) 1000L;
-      this.UTM_STEG_7_TIME = (uint) 1000L;
-      this.UTM_STEG_8_TIME = (uint) 1000L;
-      this.UTM_STEG_9_TIME = (uint) 1000L;
-      this.UTM_STEG_10_TIME = (uint) 1000L;
+      this.UTM_STEG_2_TIME = 1000;
+      this.UTM_STEG_3_TIME = 1000;
+      this.UTM_STEG_4_TIME = 1000;
+      this.UTM_STEG_5_TIME = 1000;
+      this.UTM_STEG_6_TIME = 1000;
+      this.UTM_STEG_7_TIME = 1000;
+      this.UTM_STEG_8_TIME = 1000;
+      this.UTM_STEG_9_TIME = 1000;
+      this.UTM_STEG_10_TIME = 1000;
       // byte.MaxValue is 255, which lies outside any 1-to-8 channel index, so the start-up default
       // selects no channel.
       this.bSelect = byte.MaxValue;
