@@ -356,112 +356,112 @@ namespace ProConOS_eCLR
 			// Offsets 16 to 20 in this area hold the mode and debug bits declared at 2016 to 2020.
 			// Changing an attribute address without changing the matching offset makes the pointer
 			// read a different byte from the one the attribute names.
-			PLCMODE_ON = (BitField0 *)(((byte *)__DataAreas.M1_000007d0_00000040) + 16);
-			PLCMODE_LOADING = (BitField0 *)(((byte *)__DataAreas.M1_000007d0_00000040) + 17);
+			PLCMODE_ON = (BitField0 *)(__DataAreas.M1_000007d0_00000040 + 16);
+			PLCMODE_LOADING = (BitField0 *)(__DataAreas.M1_000007d0_00000040 + 17);
 			// The run, stop and halt bits sit in the low area at 6, 7 and 8, next to the system
 			// tick counter at 0. They are not in the 2000 block with the other mode bits.
-			PLCMODE_RUN = (BitField0 *)(((byte *)__DataAreas.M1_00000000_00000010) + 7);
-			PLCMODE_STOP = (BitField0 *)(((byte *)__DataAreas.M1_00000000_00000010) + 6);
-			PLCMODE_HALT = (BitField0 *)(((byte *)__DataAreas.M1_00000000_00000010) + 8);
-			PLCDEBUG_BPSET = (BitField0 *)(((byte *)__DataAreas.M1_000007d0_00000040) + 19);
-			PLCDEBUG_FORCE = (BitField0 *)(((byte *)__DataAreas.M1_000007d0_00000040) + 18);
-			PLCDEBUG_POWERFLOW = (BitField0 *)(((byte *)__DataAreas.M1_000007d0_00000040) + 20);
+			PLCMODE_RUN = (BitField0 *)(__DataAreas.M1_00000000_00000010 + 7);
+			PLCMODE_STOP = (BitField0 *)(__DataAreas.M1_00000000_00000010 + 6);
+			PLCMODE_HALT = (BitField0 *)(__DataAreas.M1_00000000_00000010 + 8);
+			PLCDEBUG_BPSET = (BitField0 *)(__DataAreas.M1_000007d0_00000040 + 19);
+			PLCDEBUG_FORCE = (BitField0 *)(__DataAreas.M1_000007d0_00000040 + 18);
+			PLCDEBUG_POWERFLOW = (BitField0 *)(__DataAreas.M1_000007d0_00000040 + 20);
 			// No offset is added because the tick rate sits at the very start of the 2000 area.
 			// Writing through this pointer changes the runtime's own setting, which the ReadOnly
 			// attribute is there to prevent.
-			PLC_TICKS_PER_SEC = (short *)(__DataAreas.M1_000007d0_00000040);
+			PLC_TICKS_PER_SEC = (short *)__DataAreas.M1_000007d0_00000040;
 			// This is a 32-bit DINT at address 0 of the low area, covering bytes 0 to 3.
 			// PLC_TASK_DEFINED therefore starts at byte 4.
-			PLC_SYS_TICK_CNT = (int *)(__DataAreas.M1_00000000_00000010);
-			PLC_TASK_AVAILABLE = (short *)(((byte *)__DataAreas.M1_000007d0_00000040) + 12);
-			PLC_SYSTASK_AVAILABLE = (short *)(((byte *)__DataAreas.M1_000007d0_00000040) + 14);
+			PLC_SYS_TICK_CNT = (int *)__DataAreas.M1_00000000_00000010;
+			PLC_TASK_AVAILABLE = (short *)(__DataAreas.M1_000007d0_00000040 + 12);
+			PLC_SYSTASK_AVAILABLE = (short *)(__DataAreas.M1_000007d0_00000040 + 14);
 			// PLC_MAX_ERRORS at 2004 and PLC_ERRORS at 2008 are each four bytes wide. The 2000
 			// area's 4-byte slots must not be repacked as 2-byte values.
-			PLC_MAX_ERRORS = (int *)(((byte *)__DataAreas.M1_000007d0_00000040) + 4);
-			PLC_ERRORS = (int *)(((byte *)__DataAreas.M1_000007d0_00000040) + 8);
-			PLC_TASK_DEFINED = (short *)(((byte *)__DataAreas.M1_00000000_00000010) + 4);
+			PLC_MAX_ERRORS = (int *)(__DataAreas.M1_000007d0_00000040 + 4);
+			PLC_ERRORS = (int *)(__DataAreas.M1_000007d0_00000040 + 8);
+			PLC_TASK_DEFINED = (short *)(__DataAreas.M1_00000000_00000010 + 4);
 			// Each task record is given an area 0x80 = 128 bytes long, matching the 128-byte
 			// spacing of the attribute addresses 5000, 5128 and so on. Task 1 starts at 0x1388 =
 			// 5000.
-			PLC_TASK_1 = (Task_Info_eCLR *)(__DataAreas.M1_00001388_00000080);
-			PLC_TASK_2 = (Task_Info_eCLR *)(__DataAreas.M1_00001408_00000080);
-			PLC_TASK_3 = (Task_Info_eCLR *)(__DataAreas.M1_00001488_00000080);
-			PLC_TASK_4 = (Task_Info_eCLR *)(__DataAreas.M1_00001508_00000080);
-			PLC_TASK_5 = (Task_Info_eCLR *)(__DataAreas.M1_00001588_00000080);
-			PLC_TASK_6 = (Task_Info_eCLR *)(__DataAreas.M1_00001608_00000080);
-			PLC_TASK_7 = (Task_Info_eCLR *)(__DataAreas.M1_00001688_00000080);
-			PLC_TASK_8 = (Task_Info_eCLR *)(__DataAreas.M1_00001708_00000080);
+			PLC_TASK_1 = (Task_Info_eCLR *)__DataAreas.M1_00001388_00000080;
+			PLC_TASK_2 = (Task_Info_eCLR *)__DataAreas.M1_00001408_00000080;
+			PLC_TASK_3 = (Task_Info_eCLR *)__DataAreas.M1_00001488_00000080;
+			PLC_TASK_4 = (Task_Info_eCLR *)__DataAreas.M1_00001508_00000080;
+			PLC_TASK_5 = (Task_Info_eCLR *)__DataAreas.M1_00001588_00000080;
+			PLC_TASK_6 = (Task_Info_eCLR *)__DataAreas.M1_00001608_00000080;
+			PLC_TASK_7 = (Task_Info_eCLR *)__DataAreas.M1_00001688_00000080;
+			PLC_TASK_8 = (Task_Info_eCLR *)__DataAreas.M1_00001708_00000080;
 			// The 0xea60 = 60000 area is 0x200 = 512 bytes long, so every offset into it must stay
 			// below 512. LICENSE at +112 is address 60112.
-			LICENSE = (uint *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 112);
+			LICENSE = (uint *)(__DataAreas.M1_0000ea60_00000200 + 112);
 			// The HI byte sits one address above the LOW byte (60001 above 60000). This is the
 			// order a little-endian 16-bit register would take, and the same pattern repeats for
 			// both parameter registers.
-			AXIO_DIAG_STATUS_REG_HI = (byte *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 1);
-			AXIO_DIAG_STATUS_REG_LOW = (byte *)(((byte *)__DataAreas.M1_0000ea60_00000200));
-			AXIO_DIAG_PARAM_REG_HI = (byte *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 3);
-			AXIO_DIAG_PARAM_REG_LOW = (byte *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 2);
-			AXIO_DIAG_PARAM_2_REG_HI = (byte *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 5);
-			AXIO_DIAG_PARAM_2_REG_LOW = (byte *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 4);
+			AXIO_DIAG_STATUS_REG_HI = __DataAreas.M1_0000ea60_00000200 + 1;
+			AXIO_DIAG_STATUS_REG_LOW = __DataAreas.M1_0000ea60_00000200;
+			AXIO_DIAG_PARAM_REG_HI = __DataAreas.M1_0000ea60_00000200 + 3;
+			AXIO_DIAG_PARAM_REG_LOW = __DataAreas.M1_0000ea60_00000200 + 2;
+			AXIO_DIAG_PARAM_2_REG_HI = __DataAreas.M1_0000ea60_00000200 + 5;
+			AXIO_DIAG_PARAM_2_REG_LOW = __DataAreas.M1_0000ea60_00000200 + 4;
 			// Status flags are read as separate bit fields at bit 0 of their own bytes (60141 to
 			// 60155), not as bits within the HI and LOW bytes above.
-			AXIO_DIAG_STATUS_REG_PF = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 149);
-			AXIO_DIAG_STATUS_REG_PW = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 148);
-			AXIO_DIAG_STATUS_REG_BUS = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 150);
-			AXIO_DIAG_STATUS_REG_RUN = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 153);
-			AXIO_DIAG_STATUS_REG_ACT = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 154);
-			AXIO_DIAG_STATUS_REG_RDY = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 155);
-			AXIO_DIAG_STATUS_REG_SYSFAIL = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 141);
+			AXIO_DIAG_STATUS_REG_PF = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 149);
+			AXIO_DIAG_STATUS_REG_PW = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 148);
+			AXIO_DIAG_STATUS_REG_BUS = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 150);
+			AXIO_DIAG_STATUS_REG_RUN = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 153);
+			AXIO_DIAG_STATUS_REG_ACT = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 154);
+			AXIO_DIAG_STATUS_REG_RDY = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 155);
+			AXIO_DIAG_STATUS_REG_SYSFAIL = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 141);
 			// This is the only pointer into the 0xee48 = 61000 area, which the NW prefix places
 			// apart from the read-only MW diagnostics. It is not marked ReadOnly because the
 			// program is expected to set it. Offset 100 gives address 61100.
-			PNIO_FORCE_FAILSAFE = (BitField0 *)(((byte *)__DataAreas.M3_0000ee48_00000200) + 100);
+			PNIO_FORCE_FAILSAFE = (BitField0 *)(__DataAreas.M3_0000ee48_00000200 + 100);
 			// This is a 16-bit word at 60200 to 60201. The single-bit flags that follow start at
 			// 60202, so they do not overlap the word.
-			PNIO_CONFIG_STATUS = (ushort *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 200);
-			PNIO_CONFIG_STATUS_READY = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 202);
-			PNIO_CONFIG_STATUS_ACTIVE = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 203);
-			PNIO_CONFIG_STATUS_CFG_FAULT = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 204);
-			PNIO_SYSTEM_BF = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 208);
-			PNIO_SYSTEM_SF = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 210);
-			PNIO_DIAG_AVAILABLE = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 214);
-			PNIO_MAINTENANCE_REQUIRED = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 215);
-			PNIO_MAINTENANCE_DEMANDED = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 216);
-			COP_DIAG_STATUS_REG_RT_ERR = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 156);
-			COP_DIAG_STATUS_REG_FAT_ERR = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 157);
-			COP_DIAG_STATUS_REG_WARN = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 158);
-			COP_DIAG_STATUS_REG_PON = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 159);
-			COP_DIAG_STATUS_REG_FC_RUN = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 160);
-			COP_DIAG_STATUS_REG_FC_STOP = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 161);
-			COP_DIAG_STATUS_REG_FC_HALT = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 162);
-			COP_DIAG_STATUS_REG_FC_LDG = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 163);
-			COP_DIAG_STATUS_REG_FC_DBG = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 164);
-			COP_DIAG_STATUS_REG_FC_RDO = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 165);
+			PNIO_CONFIG_STATUS = (ushort *)(__DataAreas.M1_0000ea60_00000200 + 200);
+			PNIO_CONFIG_STATUS_READY = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 202);
+			PNIO_CONFIG_STATUS_ACTIVE = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 203);
+			PNIO_CONFIG_STATUS_CFG_FAULT = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 204);
+			PNIO_SYSTEM_BF = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 208);
+			PNIO_SYSTEM_SF = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 210);
+			PNIO_DIAG_AVAILABLE = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 214);
+			PNIO_MAINTENANCE_REQUIRED = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 215);
+			PNIO_MAINTENANCE_DEMANDED = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 216);
+			COP_DIAG_STATUS_REG_RT_ERR = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 156);
+			COP_DIAG_STATUS_REG_FAT_ERR = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 157);
+			COP_DIAG_STATUS_REG_WARN = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 158);
+			COP_DIAG_STATUS_REG_PON = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 159);
+			COP_DIAG_STATUS_REG_FC_RUN = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 160);
+			COP_DIAG_STATUS_REG_FC_STOP = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 161);
+			COP_DIAG_STATUS_REG_FC_HALT = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 162);
+			COP_DIAG_STATUS_REG_FC_LDG = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 163);
+			COP_DIAG_STATUS_REG_FC_DBG = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 164);
+			COP_DIAG_STATUS_REG_FC_RDO = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 165);
 			// These two word registers at 60022 and 60024 are two bytes wide each and sit apart
 			// from the byte-wide AXIO registers at 60000 to 60005.
-			COP_DIAG_PARAM_REG = (ushort *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 22);
-			COP_DIAG_PARAM_2_REG = (ushort *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 24);
-			UPS_BATTERY_OK = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 175);
-			COP_CPU_LOAD_WARNING = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 182);
-			RTC_BATTERY_LOW = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 166);
-			RTC_DATA_INVALID = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 167);
-			FLASHCARD_PRESENT = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 168);
-			POWER_SUPPLY_MAIN_OK = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 171);
-			KEY_SWITCH_RESET = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 178);
-			KEY_SWITCH_STOP = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 179);
-			KEY_SWITCH_RUN_PROG = (BitField0 *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 181);
+			COP_DIAG_PARAM_REG = (ushort *)(__DataAreas.M1_0000ea60_00000200 + 22);
+			COP_DIAG_PARAM_2_REG = (ushort *)(__DataAreas.M1_0000ea60_00000200 + 24);
+			UPS_BATTERY_OK = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 175);
+			COP_CPU_LOAD_WARNING = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 182);
+			RTC_BATTERY_LOW = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 166);
+			RTC_DATA_INVALID = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 167);
+			FLASHCARD_PRESENT = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 168);
+			POWER_SUPPLY_MAIN_OK = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 171);
+			KEY_SWITCH_RESET = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 178);
+			KEY_SWITCH_STOP = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 179);
+			KEY_SWITCH_RUN_PROG = (BitField0 *)(__DataAreas.M1_0000ea60_00000200 + 181);
 			// The clock fields are 16-bit INTs at even addresses. 60066 between seconds and day
 			// has no global here, so day is at +68, not +66.
-			RTC_HOURS = (short *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 60);
-			RTC_MINUTES = (short *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 62);
-			RTC_SECONDS = (short *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 64);
-			RTC_DAY = (short *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 68);
-			RTC_MONTH = (short *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 70);
-			RTC_YEAR = (short *)(((byte *)__DataAreas.M1_0000ea60_00000200) + 72);
+			RTC_HOURS = (short *)(__DataAreas.M1_0000ea60_00000200 + 60);
+			RTC_MINUTES = (short *)(__DataAreas.M1_0000ea60_00000200 + 62);
+			RTC_SECONDS = (short *)(__DataAreas.M1_0000ea60_00000200 + 64);
+			RTC_DAY = (short *)(__DataAreas.M1_0000ea60_00000200 + 68);
+			RTC_MONTH = (short *)(__DataAreas.M1_0000ea60_00000200 + 70);
+			RTC_YEAR = (short *)(__DataAreas.M1_0000ea60_00000200 + 72);
 			
 			// This is a word in the writable NW area at 61060, offset 60 from the 61000 base. It
 			// shares that area with PNIO_FORCE_FAILSAFE.
-			PND_RESET_FACTORY_SETTINGS = (ushort *)(((byte *)__DataAreas.M3_0000ee48_00000200) + 60);
+			PND_RESET_FACTORY_SETTINGS = (ushort *)(__DataAreas.M3_0000ee48_00000200 + 60);
 			
 			// The 256-byte process-image structs hold their data by value, so they are set up by
 			// calling their own constructors instead of taking a pointer.
